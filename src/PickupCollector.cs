@@ -10,7 +10,7 @@ public class PickupCollector : MonoBehaviour
         {
             key++;
             // Retagging to player1 is what lets doors and hahaha objects open; key counts pickups
-            // but nothing shown reads it.
+            // but nothing here reads it.
             transform.gameObject.tag = "player1";
             Destroy(Col.gameObject);
         }
